@@ -1305,7 +1305,6 @@ namespace torrelio
             try
             {
                 this.logic.printTest();
-                this.logic.printTest();
             }
             catch (Exception ex)
             {
