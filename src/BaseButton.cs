@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -23,7 +24,7 @@ namespace torrelio
                 ok.Text = "OK";
                 ok.Dock = DockStyle.Bottom;
                 ok.DialogResult = DialogResult.OK;
-                picker.Dock = DockStyle.Fill;
+                dialog.ClientSize = new Size(picker.Width, picker.Height + ok.Height);
                 dialog.Text = title;
                 dialog.StartPosition = FormStartPosition.CenterParent;
                 dialog.Controls.Add(picker);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -16,6 +17,8 @@ namespace torrelio
             base.OnClick(e);
             MonthCalendar calendar = new MonthCalendar();
             calendar.MaxSelectionCount = 1;
+            // Mono の MonthCalendar は 8pt 以外 (既定の 8.25pt など) だと日付を描かない
+            calendar.Font = new Font(this.Font.FontFamily, 8F);
             string date = this.showPicker("カレンダー", calendar, delegate { return calendar.SelectionStart.ToString("yyyyMMdd"); });
             if (date != null)
             {
