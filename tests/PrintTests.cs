@@ -14,7 +14,7 @@ namespace torrelio.tests
         public void testPagePrintsOnceToTheChosenPrinter()
         {
             // CUPS-PDF writes each job of root's to ~/PDF
-            string pdfDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string pdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(pdfDir);
             Ui.reset();
             BaseForm form = Ui.open();
