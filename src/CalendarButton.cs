@@ -17,7 +17,7 @@ namespace torrelio
             base.OnClick(e);
             MonthCalendar calendar = new MonthCalendar();
             calendar.MaxSelectionCount = 1;
-            // Mono の MonthCalendar は 8pt 以外 (既定の 8.25pt など) だと日付を描かない
+            // Mono の MonthCalendar は既定の 8.25pt や 9pt では日付を描かない (8pt なら描く)
             calendar.Font = new Font(this.Font.FontFamily, 8F);
             string date = this.showPicker("カレンダー", calendar, delegate { return calendar.SelectionStart.ToString("yyyyMMdd"); });
             if (date != null)
