@@ -172,7 +172,7 @@ namespace torrelio
                     if (!string.IsNullOrEmpty(path))
                     {
 
-                        var tuppan = CodeUtil.getObject("92", path);
+                        var tuppan = CodeUtil.getObject("92", path.Split(':')[0]);
 
                         if (tuppan != null)
                         {

@@ -20,14 +20,14 @@ namespace torrelio.tests
         }
 
         /// <summary>
-        /// 種別 "1" with layouts LAY1 and LAY2:x:題名 (code 92 names 納品A and 納品B), and the screen filled in.
+        /// 種別 "1" with layouts LAY1 and LAY2:x:題名 (code 92 rows LAY1 and LAY2 named 納品A and 納品B), and the screen filled in.
         /// </summary>
         static BaseForm prepare(params string[] settings)
         {
             Ui.reset();
             Ui.exec("update m_hanyo set koumoku1 = 'LAY1', koumoku2 = 'LAY2:x:題名', koumoku6 = '納品書控' where han_kbn = '03' and han_cd = '1'");
             Ui.hanyo("92", "LAY1", "納品A");
-            Ui.hanyo("92", "LAY2:x:題名", "納品B");
+            Ui.hanyo("92", "LAY2", "納品B");
             foreach (string setting in settings)
             {
                 Ui.hanyo("99", setting, "1");
