@@ -1218,7 +1218,7 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).searchEvent();
+                this.logic.searchEvent();
             }
             catch (Exception ex)
             {
@@ -1233,7 +1233,7 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).end();
+                this.logic.end();
             }
             catch (Exception ex)
             {
@@ -1262,8 +1262,8 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).searchItem(e.ObjectId, e.SearchId);
-                ((BaseSimpleLogic)this.logic).focusField(e.ObjectId);
+                this.logic.searchItem(e.ObjectId, e.SearchId);
+                this.logic.focusField(e.ObjectId);
             }
             catch (System.Exception ex)
             {
@@ -1291,8 +1291,8 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).focusField("uri_no");
-                ((BaseSimpleLogic)this.logic).searchEvent();
+                this.logic.focusField("uri_no");
+                this.logic.searchEvent();
             }
             catch (Exception ex)
             {
