@@ -36,14 +36,14 @@ namespace torrelio
             // hidden when the flag is "1".
             bool uriEigSet = "1".Equals(CodeUtil.getName("99", "uri-eig"));
             seisanGrp = "1".Equals(CodeUtil.getName("99", "seisan-grp"));
-            string showHihyoji = CodeUtil.getName("98", "r0020-iymd");
+            string shukkaLabel = CodeUtil.getName("98", "r0020-iymd");
 
             setGroupVisible("eig", uriEigSet);
             if (uriEigSet)
             {
                 this.setFieldString("eig_cd", this.getSessionString("login_eig_cd"));
             }
-            if (!string.IsNullOrEmpty(showHihyoji))
+            if (!string.IsNullOrEmpty(shukkaLabel))
             {
                 setFieldString("baseLabel4", "出荷日");
             }
@@ -172,16 +172,16 @@ namespace torrelio
                     if (!string.IsNullOrEmpty(path))
                     {
 
-                        var tuppan = CodeUtil.getObject("92", path.Split(':')[0]);
+                        var layoutMst = CodeUtil.getObject("92", path.Split(':')[0]);
 
-                        if (tuppan != null)
+                        if (layoutMst != null)
                         {
                             // The file name is the output directory, the layout name from code
                             // table 92, today's date with hyphens inserted and a fixed suffix. For
                             // example, a date of 20240105 becomes 2024-01-05; the Insert at 6 runs
                             // before the Insert at 4 so the first insert does not shift the second
                             // position.
-                            paramPath = outputPath + getNullString(tuppan["han_name"]) + "_" + this.getNowDate().Insert(6, "-").Insert(4, "-") + "_範囲指定一括出力.xlsx";
+                            paramPath = outputPath + getNullString(layoutMst["han_name"]) + "_" + this.getNowDate().Insert(6, "-").Insert(4, "-") + "_範囲指定一括出力.xlsx";
                         }
                         else
                         {
@@ -343,27 +343,27 @@ namespace torrelio
             int top = e.MarginBounds.Top;
 
             //フォント
-            System.Drawing.Font alt = ((TextBox)this.thisForm.getControl("eig_nm")).Font;
+            System.Drawing.Font font = ((TextBox)this.thisForm.getControl("eig_nm")).Font;
  
             // Each line is placed one font height below the last, measured on the print Graphics
             // so the spacing matches the printer.
-            int offset = (int)alt.GetHeight(e.Graphics);
+            int offset = (int)font.GetHeight(e.Graphics);
 
             string str = "日本語";
 
 
             e.Graphics.DrawString(str,
-                  alt,
+                  font,
                   System.Drawing.Brushes.Black,
                   left, top);
 
             e.Graphics.DrawString("２行目",
-                       alt,
+                       font,
                        System.Drawing.Brushes.Black,
                        left, top + offset);
 
             e.Graphics.DrawString("３行目",
-           alt,
+           font,
            System.Drawing.Brushes.Black,
            left, top + offset * 2);
 
