@@ -167,7 +167,7 @@ namespace torrelio
                 {
 
 
-                    path = getNullString(mst["koumoku" + getNullString(ii)]);
+                    path = getNullString(mst["koumoku" + ii]);
 
                     if (!string.IsNullOrEmpty(path))
                     {
@@ -200,8 +200,7 @@ namespace torrelio
                         param[14] = DbUtil.getDbString(mst["koumoku11"]);
                         param[15] = DbUtil.getDbString(mst["koumoku12"]);
 
-                        var sref = DbUtil.getDbString(mst["koumoku6"]);
-                        var title = sref;
+                        var title = DbUtil.getDbString(mst["koumoku6"]);
 
                         // A layout entry may take the form "name:x:title". Only the part before
                         // the first colon is passed as the report path, and a third part, when
@@ -212,7 +211,7 @@ namespace torrelio
                             path = reports[0];
                             if (reports.Length > 2)
                             {
-                                title = getNullString(reports[2]);
+                                title = reports[2];
                             }
                         }
                         // This overwrites the koumoku6 value written to index 8 a few lines above,
@@ -349,10 +348,7 @@ namespace torrelio
             // so the spacing matches the printer.
             int offset = (int)font.GetHeight(e.Graphics);
 
-            string str = "日本語";
-
-
-            e.Graphics.DrawString(str,
+            e.Graphics.DrawString("日本語",
                   font,
                   System.Drawing.Brushes.Black,
                   left, top);
